@@ -17,16 +17,14 @@ public class LoadAD : MonoBehaviour
     {
         for(int i = 0; i < loadAdSceneNames.Length; i++)
         {
-            // Substring match; each matching entry makes its own show call, so overlapping names
-            // request several ads.
             if (ChangeScene.lastSceneName.Contains(loadAdSceneNames[i]))
             {
                 Debug.Log("插入广告");
                 
                 ZallalinSDK.Instance().ShowInterstisialAdmob("ca-app-pub-0000000000000000/0000000000");
+                return;
             }
         }
-        // Independent of the loop, so this can request an extra ad.
         if (ChangeScene.lastSceneName == "LevelSelect" && Loading.loadName.Contains("ingame"))
         {
             Debug.Log("插入广告");

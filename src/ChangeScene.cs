@@ -1,0 +1,4 @@
+public class ChangeScene
+{
+    public static string lastSceneName;
+}

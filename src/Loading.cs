@@ -1,0 +1,4 @@
+public class Loading
+{
+    public static string loadName;
+}
